@@ -15,8 +15,7 @@ namespace MivaTro {
         }
 
         private void mainForm_Load(object sender, EventArgs e) {
-            RegistryKey rk = Registry.CurrentUser;
-            regIpKey = rk.OpenSubKey(@"Software\Microsoft\Terminal Server Client\Default",true);
+            regIpKey = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Terminal Server Client\Default",true);
 
             LoadRegIpTree();
         }
@@ -27,8 +26,7 @@ namespace MivaTro {
             }
 
             //添加值名和相应的值到列表中
-            string[] subValues = regIpKey.GetValueNames();
-            foreach (string subValue in subValues) {
+            foreach (string subValue in regIpKey.GetValueNames()) {
                 ipListBox.Items.Add(subValue + ": " + regIpKey.GetValue(subValue));
             }
             
